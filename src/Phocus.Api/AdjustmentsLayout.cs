@@ -1,0 +1,21 @@
+using System;
+using Phocus.Interface;
+
+namespace Phocus.Api
+{
+    public sealed partial class AdjustmentsLayout : Phocus.Interface.IAdjustmentsLayout
+    {
+        private byte[] _adjustments;
+        public AdjustmentsLayout()
+        {
+        }
+
+        public unsafe bool InitFromLayout(sbyte* adjustmentsBuffer, UInt32 adjustmentsBufferSize)
+        {
+            SetAdjustmentsBuffer(adjustmentsBuffer, adjustmentsBufferSize);
+            return true;
+        }
+
+        public byte[] AdjustmentsByteArray { get { return _adjustments; } set { _adjustments = value; } }
+    }
+}

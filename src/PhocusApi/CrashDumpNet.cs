@@ -1,0 +1,6 @@
+namespace Phocus.Api {
+    public sealed class CrashDumpNet {
+        public CrashDumpNet() {
+        }
+    }
+}
