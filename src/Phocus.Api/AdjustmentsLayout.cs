@@ -16,6 +16,11 @@ namespace Phocus.Api
             return true;
         }
 
+        private unsafe void SetAdjustmentsBuffer(sbyte* adjustmentsBuffer, UInt32 adjustmentsBufferSize)
+        {
+            _adjustments = new ReadOnlySpan<byte>(adjustmentsBuffer, (int)adjustmentsBufferSize).ToArray();
+        }
+
         public byte[] AdjustmentsByteArray { get { return _adjustments; } set { _adjustments = value; } }
     }
 }

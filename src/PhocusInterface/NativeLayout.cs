@@ -101,4 +101,39 @@ namespace std
     {
         long gig;
     }
+
+    [StructLayout (LayoutKind.Sequential, Size = 24)]
+    [NativeCppClass]
+    internal struct exception
+    {
+        long gih;
+    }
+
+    [StructLayout (LayoutKind.Sequential, Size = 24)]
+    [NativeCppClass]
+    internal struct logic_error
+    {
+        long gii;
+    }
+
+    [StructLayout (LayoutKind.Sequential, Size = 24)]
+    [NativeCppClass]
+    internal struct length_error
+    {
+        long gij;
+    }
+
+    [StructLayout (LayoutKind.Sequential, Size = 24)]
+    [NativeCppClass]
+    internal struct out_of_range
+    {
+        long gik;
+    }
+
+    [StructLayout (LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct ap
+    {
+        long gil;
+    }
 }

@@ -1,5 +1,35 @@
 internal partial class Module1
 {
+    internal static int wp, wb, qv, iy, vj, mi, pn, mq, ro, we, jz, se, sj, wx, jo, ow, oo, nt, up,
+        lp, ve, nw, jh, th, ks, tq, vw, li, vs, kv, mm, qt, us, sx, ke, re, jk, wz, ul, kz, ir, qb,
+        ou, rv, mt, yl, zl, pa, iq, jj, jg, rr, pe, mv, ns, vl, mg, ue, xt, tv, ij, kw, ng, lb, oa,
+        yb, py, ny, ua, nc, aae, ku, nr, vt, wl, uy, ze, mu, il, qz, tp, vq, kb, rj, ll, ni, mb, ui,
+        tn, oj, vh, oe, so, ml, ym, po, lk, vz, kq, qp, sc, lv, pq, nf, iw, uw, qg, oz, lz, sy, kn,
+        zx, qm, mn, io, zc, oc, vi, tr, aas, yq, sl, pk, yh, kd, oq, tf, ky, sa, jy, yj, sp, tj, qe,
+        xm, yv, mo, np, vp, qd, ln, wt, jq, ql, mr, pw, xp, km, ne, rm, jc, oh, rs, tk, ya, tu, nv,
+        ov, yd, xa, ki, xh, kx, ri, aaj, tt, of, pf, iu, os, ss, xs, ph, aac, lm, tb, lq, ol, yz,
+        aal, jt, wm, uj, uc, mz, qx, le, mk, ja, lg, jw, rb, ju, mp, qw, abl, ty, oy, rl, aaq, va,
+        kh, mh, sm, jr, ta, nj, md, xv, rg, qf, zo, rx, abc, xf, qj, lc, kf, ur, mx, tw, ug, nb, jm,
+        td, kk, tl, jf, no, lx, zd, sh, yu, sf, rz, ok, vc, lu, lt, nm, jd, pc, ls, wc, zz, kp, wk,
+        wj, qr, zh, jl, xc, aqb, apn, akh, acl, aov, afw, aiz, age, ala, apq, adn, alq, alv, aqj,
+        adb, aii, aib, ahh, aob, afd, aoq, ahk, acu, amt, aeg, anb, api, aew, ape, aej, aga, akf,
+        aoe, amj, ads, akq, acx, aql, anx, aen, acf, ajn, aig, alh, agh, arx, asx, aim, ace, acw,
+        act, ald, aiq, agj, ahg, aox, afu, anq, arf, anh, aby, aek, agu, aep, aho, arn, ajk, ahm,
+        anm, agq, atq, aei, ahf, apf, apx, aok, asq, agi, aca, akl, ana, apc, adp, akv, aez, agw,
+        afp, anu, amy, ahx, aot, ahs, ama, afz, ary, aja, aey, apl, aee, akb, alo, afj, ajc, agt,
+        acj, aoi, ajs, ail, afn, amk, aeb, atj, ajy, agb, acc, aso, ahq, aou, anc, aue, asc, alx,
+        aiw, art, adr, aid, amr, aem, alm, adm, arv, amb, amv, ajq, aqy, ash, agc, ahd, apb, ajp,
+        afb, aqf, ade, ajx, agf, aji, arb, aea, ags, aky, acp, ahv, ale, amw, arm, ang, ahj, aih,
+        arp, aqm, adw, aqt, ael, aku, atv, anf, aht, air, ach, aie, ame, are, ait, ato, afa, amn,
+        afe, ahz, asl, atx, adh, apy, anv, ano, agn, akj, aes, afy, acn, aeu, adk, akn, adi, agd,
+        aki, aux, ank, aik, akx, auc, aom, adv, afv, aly, adf, amm, agx, afr, arh, aks, ajr, ata,
+        alj, auo, aqr, ajv, aeq, adt, aod, agl, ani, ans, agp, acz, amp, ady, amx, acs, ahc, afl,
+        asp, alt, asg, alr, all, ahy, aoo, afi, afh, aha, acq, aio, afg, apo, atl, aed, apw, apv,
+        akd, ast, acy, aqo, bjl, bix, bds, avx, bif, azh, bck, azp, bel, bja, awy, bfb, bfg, bjt,
+        awn, bbt, bbm, bas, bhl, ayo, bia, bav, awg, bge, axr, bgm, bis, ayh, bio, axu, azl, bdq,
+        bho, bfu, axd, beb, awj, bjv, bhh, axy, avr, bcy, bbr, bes, azs, blh, bmh, bbx, avq, awi,
+        awf, beo, bcb;
+
     internal static void SetWp()
     {
         wp = int.MinValue;
