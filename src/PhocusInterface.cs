@@ -1727,7 +1727,7 @@ partial class Module1 {
 		VAL_RINF = double.PositiveInfinity;
 	}
 	internal static void fmg() {
-		VAL_NINF = VAL_RINF;
+		VAL_NINF = -VAL_RINF;
 	}
 	internal static unsafe void delete(void* A_0, void* A_1) {
 	}

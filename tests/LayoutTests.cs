@@ -111,4 +111,17 @@ namespace Phocus.Api.Tests
             Assert.Equal(size, Marshal.SizeOf(layout));
         }
     }
+
+    public class ModuleConstantsTests
+    {
+        [Fact]
+        public void NegativeInfinityIsThePositiveOneNegated()
+        {
+            Module1.fmf();
+            Module1.fmg();
+
+            Assert.Equal(double.PositiveInfinity, Module1.VAL_RINF);
+            Assert.Equal(double.NegativeInfinity, Module1.VAL_NINF);
+        }
+    }
 }
