@@ -1739,19 +1739,19 @@ partial class Module1 {
 	}
 	internal static void fmr() {
 	}
-	internal static unsafe void fmt(std.logic_error* e) {
+	internal static unsafe void CleanupLogicError(std.logic_error* e) {
 		__cleanup_std_exceptionptr((std.exception*)e);
 	}
-	internal static unsafe void fmv(std.length_error* e) {
+	internal static unsafe void CleanupLengthError(std.length_error* e) {
 		__cleanup_std_exceptionptr((std.exception*)e);
 	}
-	internal static unsafe void fmx(std.out_of_range* e) {
+	internal static unsafe void CleanupOutOfRange(std.out_of_range* e) {
 		__cleanup_std_exceptionptr((std.exception*)e);
 	}
 	internal static void fnt() {
 		VAL_EXITS = 0;
 	}
-	internal static unsafe void fnv(std.ap* e) {
+	internal static unsafe void ConstructAp(std.ap* e) {
 		__ctor_std_ap(e, true, 0);
 	}
 }
